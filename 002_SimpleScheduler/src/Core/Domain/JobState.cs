@@ -1,0 +1,9 @@
+namespace SimpleScheduler.Core.Domain
+{
+    public enum JobState
+    {
+        Unknown,
+        Waiting,
+        Executing
+    }
+}

@@ -1,0 +1,6 @@
+// Stand-in for the Quartz 1.x API.
+namespace Quartz {
+    public interface ISchedulerFactory {
+        IScheduler GetScheduler();
+    }
+}
