@@ -69,7 +69,7 @@ namespace BackEnd.Tests
             SimpleSchedulerService.bus = bus;
         }
 
-        public void Consume(JobStateChange message)
+        void ConsumerOf<JobStateChange>.Consume(JobStateChange message)
         {
             changes.Add(message);
         }

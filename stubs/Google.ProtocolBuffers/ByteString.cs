@@ -4,7 +4,7 @@ namespace Google.ProtocolBuffers {
     public static readonly ByteString Empty = new ByteString(new byte[0]);
     internal readonly byte[] bytes;
 
-    private ByteString(byte[] bytes) {
+    internal ByteString(byte[] bytes) {
       this.bytes = bytes;
     }
 

@@ -21,7 +21,7 @@ namespace Google.ProtocolBuffers {
     }
 
     public ByteString ReadBytes() {
-      return ByteString.CopyFrom(input.ReadBytes().ToByteArray());
+      return new ByteString(input.ReadBytes().ToByteArray());
     }
 
     public int ReadInt32() {

@@ -42,7 +42,7 @@ namespace Google.ProtocolBuffers {
     }
 
     public ByteString ToByteString() {
-      return ByteString.CopyFrom(ToByteArray());
+      return new ByteString(ToByteArray());
     }
   }
 }
