@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Xml.Linq;
 using Common.Logging;
@@ -44,7 +45,7 @@ namespace SimpleScheduler.Server.Plugin
                         string group = (string) job.Attribute("group");
                         jobs.Add(new KeyValuePair<JobDetail, SimpleTrigger>(
                             new JobDetail(name, group, Type.GetType((string) job.Attribute("type"), true)),
-                            new SimpleTrigger(name, group, (int) job.Attribute("repeatCount"), TimeSpan.Parse((string) job.Attribute("repeatInterval")))));
+                            new SimpleTrigger(name, group, (int) job.Attribute("repeatCount"), TimeSpan.Parse((string) job.Attribute("repeatInterval"), CultureInfo.InvariantCulture))));
                     }
                 }
                 catch (Exception e)
