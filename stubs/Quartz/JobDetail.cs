@@ -17,7 +17,7 @@ namespace Quartz {
         public Type JobType { get; private set; }
 
         public JobKey Key {
-            get { return new JobKey(Name, Group); }
+            get { return new JobKey(Name); }
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Quartz {
         public string Group { get; private set; }
         public string JobName { get; internal set; }
         public string JobGroup { get; internal set; }
-        public DateTime StartTimeUtc { get; set; }
+        public DateTime StartTimeUtc { get; private set; }
         public int RepeatCount { get; private set; }
         public TimeSpan RepeatInterval { get; private set; }
         public int TimesTriggered { get; internal set; }
