@@ -247,6 +247,37 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void StopWhileAJobStateWaitsForTheBusDropsTheMessage()
+        {
+            StartService();
+            SimpleSchedulerService running = service;
+            Exception failure = null;
+            Thread job = new Thread(() =>
+            {
+                try
+                {
+                    running.JobToBeExecuted(new JobExecutionContext(new JobDetail("late", "demo", typeof(CountingJob)), null));
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+            });
+            lock (bus)
+            {
+                job.Start();
+                while (job.ThreadState != System.Threading.ThreadState.WaitSleepJoin)
+                {
+                    Thread.Yield();
+                }
+                StopService();
+            }
+            job.Join();
+
+            Assert.Null(failure);
+        }
+
+        [Fact]
         public void AFailingJobIsLoggedWithItsExceptionAndGoesBackToWaiting()
         {
             WriteJobs("fail.xml", Job("fail", typeof(FailingJob)));

@@ -153,10 +153,15 @@ namespace SimpleScheduler.Server
                  jobStatePadLock.ExitWriteLock();
             }
 
-            if (bus != null)
+            IStartableServiceBus currentBus = bus;
+            if (currentBus != null)
             {
-                lock (bus)
+                lock (currentBus)
                 {
+                    if (bus != currentBus)
+                    {
+                        return;
+                    }
                     log.Trace(String.Format("Sending {0} message for {1}", State.ToString("g"), Key));
 
                     JobStateChange JobMessage = new JobStateChange()
@@ -166,7 +171,7 @@ namespace SimpleScheduler.Server
                         State = State
                     };
 
-                    bus.Notify(JobMessage);
+                    currentBus.Notify(JobMessage);
                 }
             }
         }

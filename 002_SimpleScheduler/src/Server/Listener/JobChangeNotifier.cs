@@ -5,7 +5,8 @@ using SimpleScheduler.Core.Domain;
 namespace SimpleScheduler.Server.Listener
 {
     /// <summary>
-    /// Tells the bus of each job scheduled (Waiting) and each job whose trigger is finalized (Unknown).
+    /// Tells the bus of each job scheduled (Waiting) and each job whose trigger is finalized (Unknown), until the service
+    /// stops and disposes the bus.
     /// </summary>
     public class JobChangeNotifier : ISchedulerListener
     {
@@ -36,6 +37,10 @@ namespace SimpleScheduler.Server.Listener
             {
                 lock (bus)
                 {
+                    if (SimpleSchedulerService.bus != bus)
+                    {
+                        return;
+                    }
                     bus.Notify(new JobStateChange()
                     {
                         JobName = trigger.JobName,
