@@ -15,9 +15,5 @@ namespace Quartz {
         public string Name { get; private set; }
         public string Group { get; private set; }
         public Type JobType { get; private set; }
-
-        public JobKey Key {
-            get { return new JobKey(Name); }
-        }
     }
 }

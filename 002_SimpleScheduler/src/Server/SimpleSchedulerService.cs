@@ -110,8 +110,6 @@ namespace SimpleScheduler.Server
         /// <param name="context"></param>
         public void JobToBeExecuted(JobExecutionContext context)
         {
-            String jobName = context.JobDetail.Key.Name;
-
             this.UpdateJobState(context.JobDetail.Name, context.JobDetail.Group, JobState.Executing);           
             
         }
@@ -123,8 +121,6 @@ namespace SimpleScheduler.Server
         /// <param name="context"></param>
         public void JobWasExecuted(JobExecutionContext context, JobExecutionException jobException)
         {
-            String jobName = context.JobDetail.Key.Name;
-
             this.UpdateJobState(context.JobDetail.Name, context.JobDetail.Group, JobState.Waiting);           
         }
 
