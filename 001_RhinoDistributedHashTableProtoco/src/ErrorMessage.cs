@@ -70,7 +70,7 @@ namespace Rhino.DistributedHashTable.Protocol {
     public override Builder ToBuilder() { return CreateBuilder(this); }
     public override Builder CreateBuilderForType() { return new Builder(); }
     public static Builder CreateBuilder(ErrorMessage prototype) {
-      return (Builder) new Builder().MergeFrom(prototype);
+      return new Builder().MergeFrom(prototype);
     }
 
     public sealed class Builder : pb::GeneratedBuilder<ErrorMessage, Builder> {

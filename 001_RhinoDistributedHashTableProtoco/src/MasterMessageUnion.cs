@@ -253,7 +253,7 @@ namespace Rhino.DistributedHashTable.Protocol {
     /// builder never reach the prototype.
     /// </summary>
     public static Builder CreateBuilder(MasterMessageUnion prototype) {
-      return (Builder) new Builder().MergeFrom(prototype);
+      return new Builder().MergeFrom(prototype);
     }
 
     public sealed class Builder : pb::GeneratedBuilder<MasterMessageUnion, Builder> {
