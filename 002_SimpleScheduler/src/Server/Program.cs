@@ -1,6 +1,5 @@
 using System;
 using Rhino.ServiceBus;
-using SimpleScheduler.Core.Domain;
 
 namespace SimpleScheduler.Server
 {
